@@ -76,7 +76,7 @@ namespace Solribex.OpenGL.Renderer
             Vector3 newUp = Vector3.Transform(worldUp, q1);
             Quaternion q2 = this.QuaternionFromVectors(newUp, up);
 
-            this.Rotation = Quaternion.Normalize(Quaternion.Multiply(q1, q2));
+            this.Rotation = Quaternion.Normalize(Quaternion.Multiply(q2, q1));
         }
 
         public Transform Apply(Transform transform)
@@ -88,7 +88,7 @@ namespace Solribex.OpenGL.Renderer
             // Scales are multiplied per component and rotations are composed. The parent's scale
             // and rotation are applied to this position before the parent's position is added.
             newTransform.Scale = transform.Scale * Scale;
-            newTransform.Rotation = Rotation * transform.Rotation;
+            newTransform.Rotation = transform.Rotation * Rotation;
             newTransform.Position = Vector3.Transform(transform.Scale * Position, transform.Rotation);
             newTransform.Position = transform.Position + newTransform.Position;
 

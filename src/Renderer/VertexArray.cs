@@ -153,7 +153,7 @@ namespace Solribex.OpenGL.Renderer
                 case VertexDataType.Vector2i: return INT;
                 case VertexDataType.Vector3i: return INT;
                 case VertexDataType.Vector4i: return INT;
-                case VertexDataType.Bool: return BOOL;
+                case VertexDataType.Bool: return UNSIGNED_BYTE;
             }
 #if DEBUG
             System.Diagnostics.Debug.Assert(false, "VertexDataType não conhecido!");

@@ -27,6 +27,21 @@ namespace Solribex.OpenGL.Tests
             return vertexBuffer;
         }
 
+        [Fact]
+        public void IntegerAndBoolElementsAreIntegerAttributes()
+        {
+            using var context = new HeadlessContext(1, 1);
+            var vertexArray = new VertexArray(PrimitiveType.Points);
+
+            vertexArray.SetVertexBuffer(Buffer(new float[9], new BufferElement(VertexDataType.Vector2i), new BufferElement(VertexDataType.Bool)));
+
+            Assert.Equal(NO_ERROR, GetError());
+            Assert.Equal(new[] { (int)INT, (int)UNSIGNED_BYTE }, new[] { Attribute(0, VERTEX_ATTRIB_ARRAY_TYPE), Attribute(1, VERTEX_ATTRIB_ARRAY_TYPE) });
+            Assert.Equal(new[] { 2, 1 }, new[] { Attribute(0, VERTEX_ATTRIB_ARRAY_SIZE), Attribute(1, VERTEX_ATTRIB_ARRAY_SIZE) });
+            Assert.Equal(1, Attribute(1, VERTEX_ATTRIB_ARRAY_INTEGER));
+            Assert.Equal(8L, Offset(1));
+        }
+
         /// <summary>
         /// Draws a vertex array of 2D positions in one colour, as a program does: through its index
         /// buffer when it has one, else through its vertices in order.
