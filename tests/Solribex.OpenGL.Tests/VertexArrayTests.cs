@@ -28,6 +28,32 @@ namespace Solribex.OpenGL.Tests
         }
 
         [Fact]
+        public void SetVertexBufferSetsUpAnAttributeForEachVectorAndMatrixRow()
+        {
+            using var context = new HeadlessContext(1, 1);
+            var vertexArray = new VertexArray(PrimitiveType.Points);
+
+            vertexArray.SetVertexBuffer(Buffer(new float[2 * 21], new BufferElement(VertexDataType.Vector3f),
+                new BufferElement(VertexDataType.Vector2f, true), new BufferElement(VertexDataType.Matrix4f)));
+
+            Assert.Equal(2u, vertexArray.GetCount());
+            var expected = new[] { (3, 0L, 0), (2, 12L, 0), (4, 20L, 1), (4, 36L, 1), (4, 52L, 1), (4, 68L, 1) };
+            for (uint i = 0; i < expected.Length; i++)
+            {
+                var (size, offset, divisor) = expected[i];
+                Assert.Equal(1, Attribute(i, VERTEX_ATTRIB_ARRAY_ENABLED));
+                Assert.Equal(size, Attribute(i, VERTEX_ATTRIB_ARRAY_SIZE));
+                Assert.Equal(84, Attribute(i, VERTEX_ATTRIB_ARRAY_STRIDE));
+                Assert.Equal(offset, Offset(i));
+                Assert.Equal((int)FLOAT, Attribute(i, VERTEX_ATTRIB_ARRAY_TYPE));
+                Assert.Equal(i == 1 ? 1 : 0, Attribute(i, VERTEX_ATTRIB_ARRAY_NORMALIZED));
+                Assert.Equal(0, Attribute(i, VERTEX_ATTRIB_ARRAY_INTEGER));
+                Assert.Equal(divisor, Attribute(i, VERTEX_ATTRIB_ARRAY_DIVISOR));
+            }
+            Assert.Equal(0, Attribute(6, VERTEX_ATTRIB_ARRAY_ENABLED));
+        }
+
+        [Fact]
         public void IntegerAndBoolElementsAreIntegerAttributes()
         {
             using var context = new HeadlessContext(1, 1);
@@ -86,32 +112,6 @@ namespace Solribex.OpenGL.Tests
             vertexArray.SetIndexBuffer(new IndexBuffer(new uint[] { 0, 1, 2, 2, 1, 3 }));
 
             AssertEveryPixelDrawn(Draw(context, vertexArray));
-        }
-
-        [Fact]
-        public void SetVertexBufferSetsUpAnAttributeForEachVectorAndMatrixRow()
-        {
-            using var context = new HeadlessContext(1, 1);
-            var vertexArray = new VertexArray(PrimitiveType.Points);
-
-            vertexArray.SetVertexBuffer(Buffer(new float[2 * 21], new BufferElement(VertexDataType.Vector3f),
-                new BufferElement(VertexDataType.Vector2f, true), new BufferElement(VertexDataType.Matrix4f)));
-
-            Assert.Equal(2u, vertexArray.GetCount());
-            var expected = new[] { (3, 0L, 0), (2, 12L, 0), (4, 20L, 1), (4, 36L, 1), (4, 52L, 1), (4, 68L, 1) };
-            for (uint i = 0; i < expected.Length; i++)
-            {
-                var (size, offset, divisor) = expected[i];
-                Assert.Equal(1, Attribute(i, VERTEX_ATTRIB_ARRAY_ENABLED));
-                Assert.Equal(size, Attribute(i, VERTEX_ATTRIB_ARRAY_SIZE));
-                Assert.Equal(84, Attribute(i, VERTEX_ATTRIB_ARRAY_STRIDE));
-                Assert.Equal(offset, Offset(i));
-                Assert.Equal((int)FLOAT, Attribute(i, VERTEX_ATTRIB_ARRAY_TYPE));
-                Assert.Equal(i == 1 ? 1 : 0, Attribute(i, VERTEX_ATTRIB_ARRAY_NORMALIZED));
-                Assert.Equal(0, Attribute(i, VERTEX_ATTRIB_ARRAY_INTEGER));
-                Assert.Equal(divisor, Attribute(i, VERTEX_ATTRIB_ARRAY_DIVISOR));
-            }
-            Assert.Equal(0, Attribute(6, VERTEX_ATTRIB_ARRAY_ENABLED));
         }
     }
 }
