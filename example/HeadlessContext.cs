@@ -26,7 +26,6 @@ namespace Solribex.OpenGL.Example
         private readonly IntPtr display;
         private readonly IntPtr context;
         private readonly uint framebuffer;
-        private readonly uint renderbuffer;
 
         public uint Width { get; }
         public uint Height { get; }
@@ -53,7 +52,7 @@ namespace Solribex.OpenGL.Example
 
             Width = width;
             Height = height;
-            renderbuffer = Generate(GenRenderbuffers);
+            uint renderbuffer = Generate(GenRenderbuffers);
             BindRenderbuffer(RENDERBUFFER, renderbuffer);
             RenderbufferStorage(RENDERBUFFER, RGBA8, width, height);
             framebuffer = Generate(GenFramebuffers);
@@ -93,15 +92,24 @@ namespace Solribex.OpenGL.Example
         }
 
         /// <summary>
+        /// The one int that a GL call such as GetIntegerv writes; the storage also holds a pointer.
+        /// </summary>
+        public static int ReadInt(Action<IntPtr> query)
+        {
+            IntPtr value = Marshal.AllocHGlobal(IntPtr.Size);
+            Marshal.WriteIntPtr(value, IntPtr.Zero);
+            query(value);
+            int result = Marshal.ReadInt32(value);
+            Marshal.FreeHGlobal(value);
+            return result;
+        }
+
+        /// <summary>
         /// One new GL name from a call such as GenFramebuffers.
         /// </summary>
         public static uint Generate(Action<uint, IntPtr> generate)
         {
-            IntPtr name = Marshal.AllocHGlobal(4);
-            generate(1, name);
-            uint result = (uint)Marshal.ReadInt32(name);
-            Marshal.FreeHGlobal(name);
-            return result;
+            return (uint)ReadInt(name => generate(1, name));
         }
 
         /// <summary>
@@ -125,11 +133,7 @@ namespace Solribex.OpenGL.Example
                 DeleteShader(shader);
             }
             LinkProgram(program);
-            IntPtr status = Marshal.AllocHGlobal(4);
-            GetProgramiv(program, LINK_STATUS, status);
-            bool linked = Marshal.ReadInt32(status) != 0;
-            Marshal.FreeHGlobal(status);
-            if (!linked)
+            if (ReadInt(status => GetProgramiv(program, LINK_STATUS, status)) == 0)
             {
                 IntPtr log = Marshal.AllocHGlobal(4096);
                 GetProgramInfoLog(program, 4096, IntPtr.Zero, log);

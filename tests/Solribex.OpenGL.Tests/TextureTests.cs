@@ -19,12 +19,12 @@ namespace Solribex.OpenGL.Tests
 
         private static uint BoundName(uint binding)
         {
-            return (uint)Query.Int(value => GetIntegerv(binding, value));
+            return (uint)HeadlessContext.ReadInt(value => GetIntegerv(binding, value));
         }
 
         private static int Parameter(uint target, uint name)
         {
-            return Query.Int(value => GetTexParameteriv(target, name, value));
+            return HeadlessContext.ReadInt(value => GetTexParameteriv(target, name, value));
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace Solribex.OpenGL.Tests
             var texture = Texture.CreateTexture2D(new Image(1, 1, ImageFormat.RGBA, Texels(1, 0)), TextureSampling.Hard());
 
             texture.Bind(3);
-            Assert.Equal((int)TEXTURE0 + 3, Query.Int(value => GetIntegerv(ACTIVE_TEXTURE, value)));
+            Assert.Equal((int)TEXTURE0 + 3, HeadlessContext.ReadInt(value => GetIntegerv(ACTIVE_TEXTURE, value)));
             Assert.NotEqual(0u, BoundName(TEXTURE_BINDING_2D));
 
             texture.Unbind(3);

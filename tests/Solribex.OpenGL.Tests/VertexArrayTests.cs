@@ -11,12 +11,12 @@ namespace Solribex.OpenGL.Tests
     {
         private static int Attribute(uint index, uint name)
         {
-            return Query.Int(value => GetVertexAttribiv(index, name, value));
+            return HeadlessContext.ReadInt(value => GetVertexAttribiv(index, name, value));
         }
 
         private static long Offset(uint index)
         {
-            return Query.Int(value => GetVertexAttribPointerv(index, VERTEX_ATTRIB_ARRAY_POINTER, value));
+            return HeadlessContext.ReadInt(value => GetVertexAttribPointerv(index, VERTEX_ATTRIB_ARRAY_POINTER, value));
         }
 
         private static VertexBuffer Buffer(float[] data, params BufferElement[] elements)
