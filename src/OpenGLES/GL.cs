@@ -750,7 +750,7 @@ public static class GL
     public static extern void FramebufferTextureLayer(uint target, uint attachment, uint texture, int level, int layer);
 		
     [DllImport(DllName, EntryPoint = "glMapBufferRange", CallingConvention = CallingConvention.StdCall)]
-    public static extern void MapBufferRange(uint target, IntPtr offset, IntPtr length, uint access);
+    public static extern IntPtr MapBufferRange(uint target, IntPtr offset, IntPtr length, uint access);
 		
     /// <summary>
     /// The offset is measured from the start of the mapped range, not from the start of the buffer.
