@@ -40,14 +40,14 @@ namespace Solribex.OpenGL.Renderer
         private uint tbo;
         private uint type;
         private uint width;
-        private uint hight;
+        private uint height;
 
-        private Texture(uint tbo, uint type, uint width, uint hight)
+        private Texture(uint tbo, uint type, uint width, uint height)
         {
             this.tbo = tbo;
             this.type = type;
             this.width = width;
-            this.hight = hight;
+            this.height = height;
         }
 
         public static Texture CreateTexture2D(Image image, TextureSampling textureSampling)
