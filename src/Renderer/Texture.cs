@@ -93,7 +93,7 @@ namespace Solribex.OpenGL.Renderer
 #endif
 
             uint[] buffer = new uint[1];
-            uint error = GetError();
+            GetError();
             GenTextures(1, buffer);
             BindTexture(TEXTURE_CUBE_MAP, buffer[0]);
             TexParameteri(TEXTURE_CUBE_MAP, TEXTURE_WRAP_S, (int)CLAMP_TO_EDGE);
@@ -103,10 +103,9 @@ namespace Solribex.OpenGL.Renderer
             TexParameteri(TEXTURE_CUBE_MAP, TEXTURE_MAG_FILTER, (int)filter[(int)textureSampling.MagnificationFilter]);
             TexParameteri(TEXTURE_CUBE_MAP, TEXTURE_BASE_LEVEL, 0);
             TexParameteri(TEXTURE_CUBE_MAP, TEXTURE_MAX_LEVEL, 0);
-            TexParameteri(TEXTURE_CUBE_MAP, TEXTURE_MAX_LEVEL, 0);
             TexStorage2D(TEXTURE_CUBE_MAP, 1, internalFormatsI[(int)images[0].Format], images[0].Width, images[0].Height);
 
-            error = GetError();
+            GetError();
             for (int i = 0; i != 6; ++i)
             {
                 System.IntPtr dataRef = System.Runtime.InteropServices.Marshal.AllocHGlobal(images[i].Data.Length);
@@ -114,7 +113,7 @@ namespace Solribex.OpenGL.Renderer
 
                 TexSubImage2D(TEXTURE_CUBE_MAP_POSITIVE_X + (uint)i, 0, 0, 0, images[i].Width, images[i].Height, formats[(int)images[i].Format], UNSIGNED_BYTE, dataRef);
                 System.Runtime.InteropServices.Marshal.FreeHGlobal(dataRef);
-                error = GetError();
+                GetError();
             }
 
             return new Texture(buffer[0], TEXTURE_CUBE_MAP, images[0].Width, images[0].Height);
